@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
@@ -746,7 +747,7 @@ namespace ExcimerController
 
             }
 
-            if (Serial_Cmd[0] == 0xAA && Serial_Cmd == CMD_BEE_1S)
+            if (Serial_Cmd[0] == 0xAA && Serial_Cmd.Take(CMD_BEE_1S.Length).SequenceEqual(CMD_BEE_1S))
             {
                 System.Media.SystemSounds.Beep.Play();
             }

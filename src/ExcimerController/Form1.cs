@@ -15,6 +15,7 @@ namespace ExcimerController
         byte[] Serial_Cmd = new byte[255];
         byte[] Serial_Cmd_temp = new byte[255];
         byte Serial_Index = 0;
+        byte[] CMD_BEE_1S = { 0xAA, 0x79, 0x64, 0xCC, 0x33, 0xC3, 0x3C };//蜂鸣器响 1 秒（单位 10ms）
         public int X1, X2,X3, X4, X5,X6, X7, X8, Y1, Y2, Y3, Y4, Y5, Y6, Y7, Y8, AverageX, AverageY, AverageXtemp, AverageYtemp, TempY, TempX, TempB, TempEnerX, TempEnerY, TempEnerB, SumTempX, SumTempY, SumTempB, Topartbai, Topartshi, Topartge, ButtonEnerXVaule, ButtonEnerYVaule, ButtonEnerBVaule, ReturnX, ReturnY, ReturnB, TempRetrunEnerX, TempRetrunEnerY, TempRetrunEnerB;
 
         IniFiles ini = new IniFiles(System.Windows.Forms.Application.StartupPath + "\\myconfig.ini");
