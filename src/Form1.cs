@@ -1031,6 +1031,55 @@ namespace ExcimerController
 
         }
 
+        private void button1_Click_1(object sender, EventArgs e)
+        {
+            //自动能量校准：8 组 屏显能量值 X 与 出光口能量值 Y
+            if (!int.TryParse(TextBoxX1.Text, out X1) || !int.TryParse(TextBoxY1.Text, out Y1) ||
+                !int.TryParse(TextBoxX2.Text, out X2) || !int.TryParse(TextBoxY2.Text, out Y2) ||
+                !int.TryParse(TextBoxX3.Text, out X3) || !int.TryParse(TextBoxY3.Text, out Y3) ||
+                !int.TryParse(TextBoxX4.Text, out X4) || !int.TryParse(TextBoxY4.Text, out Y4) ||
+                !int.TryParse(TextBoxX5.Text, out X5) || !int.TryParse(TextBoxY5.Text, out Y5) ||
+                !int.TryParse(TextBoxX6.Text, out X6) || !int.TryParse(TextBoxY6.Text, out Y6) ||
+                !int.TryParse(TextBoxX7.Text, out X7) || !int.TryParse(TextBoxY7.Text, out Y7) ||
+                !int.TryParse(TextBoxX8.Text, out X8) || !int.TryParse(TextBoxY8.Text, out Y8))
+            {
+                MessageBox.Show("请输满 8 组整数！");
+                return;
+            }
+            int[] x = { X1, X2, X3, X4, X5, X6, X7, X8 };
+            int[] y = { Y1, Y2, Y3, Y4, Y5, Y6, Y7, Y8 };
+            //最小二乘拟合 Y = k*X + b
+            double sumX = 0, sumY = 0, sumXY = 0, sumXX = 0;
+            for (int i = 0; i < 8; i++)
+            {
+                sumX += x[i];
+                sumY += y[i];
+                sumXY += (double)x[i] * y[i];
+                sumXX += (double)x[i] * x[i];
+            }
+            double k = (8 * sumXY - sumX * sumY) / (8 * sumXX - sumX * sumX);
+            double b = (sumY - k * sumX) / 8;
+            AverageX = (int)Math.Round(sumX / 8);
+            AverageY = (int)Math.Round(sumY / 8);
+            TempEnerX = AverageX;
+            TempEnerY = (int)Math.Round(sumY / 8 - b);
+            TempEnerB = (int)Math.Round(b);
+            //按手动输入的顺序发送 X、Y、B：选择键，负号，三位数字，确定
+            ushort[] keys = { 0x98, 0x99, 0x9A };
+            int[] vaules = { TempEnerX, TempEnerY, TempEnerB };
+            for (int i = 0; i < 3; i++)
+            {
+                SendButtonID(keys[i]);
+                if (vaules[i] < 0)
+                {
+                    SendButtonID(0xA6);
+                }
+                ToPart(vaules[i]);
+                SendButtonID(0xA7);
+            }
+            ButtonEnersure_Click(sender, e);
+        }
+
         
 
         
