@@ -1060,7 +1060,6 @@ namespace ExcimerController
             double k = (8 * sumXY - sumX * sumY) / (8 * sumXX - sumX * sumX);
             double b = (sumY - k * sumX) / 8;
             AverageX = (int)Math.Round(sumX / 8);
-            AverageY = (int)Math.Round(sumY / 8);
             TempEnerX = AverageX;
             TempEnerY = (int)Math.Round(sumY / 8 - b);
             TempEnerB = (int)Math.Round(b);

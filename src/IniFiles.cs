@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
         public string IniReadValue(string Section, string Key)
         {
             List<string> lines = ReadLines();
-            int index = FindKey(lines, Section, Key, out int end);
+            int index = FindKey(lines, Section, Key, out _);
             return index < 0 ? "" : lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
         }
 
