@@ -18,6 +18,7 @@ namespace ExcimerController.Tests
                 Assert.True(laser.Shown("PanelWarming"));
                 Assert.NotNull(laser.Field<Panel>("PanelWarming").BackgroundImage);
                 Assert.Equal("10:00", laser.Text("labelWarmTime"));
+                Assert.True(laser.Field<Panel>("PanelNSet").ClientRectangle.Contains(laser.Field<Button>("ButtonN_OK").Bounds));
                 var ports = laser.Field<ComboBox>("comboBoxSerialPort");
                 Assert.Contains(Laser.ProgramEnd, ports.Items.Cast<string>());
 
