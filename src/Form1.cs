@@ -1057,6 +1057,11 @@ namespace ExcimerController
                 sumXY += (double)x[i] * y[i];
                 sumXX += (double)x[i] * x[i];
             }
+            if (8 * sumXX - sumX * sumX == 0)
+            {
+                MessageBox.Show("8 组屏显能量值不能全部相同！");
+                return;
+            }
             double k = (8 * sumXY - sumX * sumY) / (8 * sumXX - sumX * sumX);
             double b = (sumY - k * sumX) / 8;
             AverageX = (int)Math.Round(sumX / 8);

@@ -79,7 +79,7 @@ namespace ExcimerController.Tests
         }
 
         [Fact]
-        public void AutomaticCalibrationWithAnEmptyOrBrokenBoxAsksForEightPairsAndSendsNothing()
+        public void AutomaticCalibrationWithAnEmptyOrBrokenBoxOrEightEqualXsWarnsAndSendsNothing()
         {
             using (var laser = OnCalibrationPage())
             {
@@ -93,9 +93,11 @@ namespace ExcimerController.Tests
                 laser.Click("ButtonAutojz");
                 laser.Field<TextBox>("TextBoxY8").Text = "1.5";
                 laser.Click("ButtonAutojz");
+                laser.Field<TextBox>("TextBoxY8").Text = "108";
+                laser.Click("ButtonAutojz");
 
                 Assert.Empty(laser.Received());
-                Assert.Equal(new[] { "请输满 8 组整数！", "请输满 8 组整数！" }, laser.Messages.GetRange(laser.Messages.Count - 2, 2));
+                Assert.Equal(new[] { "请输满 8 组整数！", "请输满 8 组整数！", "8 组屏显能量值不能全部相同！" }, laser.Messages.GetRange(laser.Messages.Count - 3, 3));
                 Assert.True(laser.Shown("PanelEner_jiaozhun"));
                 Assert.False(laser.Shown("PanelEner_jzf"));
             }
