@@ -324,7 +324,6 @@ namespace ExcimerController
             if (m_SerialPort == null)
             {
                 m_SerialPort = new SerialPort();   //类变量实例化
-                m_SerialPort.PortName = comboBoxSerialPort.Text.Trim();//类变量的值.com.port访问名字
                 m_SerialPort.BaudRate = 9600;
                 m_SerialPort.DataBits = 8;
                 m_SerialPort.WriteTimeout = 1000;
@@ -333,6 +332,7 @@ namespace ExcimerController
             }
             if (!m_SerialPort.IsOpen)
             {
+                m_SerialPort.PortName = comboBoxSerialPort.Text.Trim();//类变量的值.com.port访问名字
                 try
                 {
                     m_SerialPort.Open();
@@ -350,9 +350,12 @@ namespace ExcimerController
                 {
                     MessageBox.Show(err.Message);
                 }
-                buttonOpen.Text = "Close";
-                m_SerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
-                comboBoxSerialPort.Enabled = false;
+                if (m_SerialPort.IsOpen)//打开失败则保持关闭状态
+                {
+                    buttonOpen.Text = "Close";
+                    m_SerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
+                    comboBoxSerialPort.Enabled = false;
+                }
             }
             else
             {

@@ -44,6 +44,32 @@ namespace ExcimerController.Tests
         }
 
         [Fact]
+        public void APortThatFailsToOpenStaysClosed_TheNextChosenPortOpens()
+        {
+            using (var laser = new Laser(open: false))
+            {
+                laser.Device.Open();
+                var ports = laser.Field<ComboBox>("comboBoxSerialPort");
+                ports.Items.Add("/dev/ttyS29"); // 列出后已拔掉的串口
+                ports.Text = "/dev/ttyS29";
+
+                laser.Click("buttonOpen");
+
+                Assert.Single(laser.Messages);
+                Assert.False(laser.Port.IsOpen);
+                Assert.Equal("Open", laser.Text("buttonOpen"));
+                Assert.True(ports.Enabled);
+
+                ports.Text = Laser.ProgramEnd;
+                laser.Click("buttonOpen");
+
+                Assert.Equal(Handshake, laser.Received());
+                Assert.Equal(Laser.ProgramEnd + " is open correctly.", laser.Messages[1]);
+                Assert.Equal("Close", laser.Text("buttonOpen"));
+            }
+        }
+
+        [Fact]
         public void StartAndStopSendTheirKeysAndLockTheSettings()
         {
             using (var laser = new Laser())
