@@ -29,7 +29,7 @@ namespace ExcimerController
                 {
                     labelWarmTime.BeginInvoke(new EventHandler(delegate
                     {
-                        labelWarmTime.Text = System.Text.Encoding.ASCII.GetString(Serial_Cmd).Substring(6, 4);
+                        labelWarmTime.Text = SDataTemp.Substring(6, 4);
 
                     }));
                 }
@@ -453,6 +453,9 @@ namespace ExcimerController
             //按键状态刷新
             if (Serial_Cmd[0] == 0xAA && Serial_Cmd[1] == 0x71)
             {
+                byte[] Serial_Cmd = (byte[])this.Serial_Cmd.Clone();//本帧副本：界面线程刷新时缓冲区可能已收下一帧
+                labelWarmTime.BeginInvoke(new EventHandler(delegate
+                {
                 //手动选择气仓
                 if (Serial_Cmd[2] == 0x11)
                 {
@@ -745,6 +748,7 @@ namespace ExcimerController
                     }
                 }
 
+                }));
             }
 
             if (Serial_Cmd[0] == 0xAA && Serial_Cmd.Take(CMD_BEE_1S.Length).SequenceEqual(CMD_BEE_1S))

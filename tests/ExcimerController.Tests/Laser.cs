@@ -108,13 +108,15 @@ namespace ExcimerController.Tests
             return bytes.ToArray();
         }
 
-        /// <summary>The device sends bytes; the form's port raises DataReceived once they wait.</summary>
+        /// <summary>The device sends bytes; the form's port raises DataReceived once they wait, on a serial thread.</summary>
         public void Send(params byte[] bytes)
         {
             Device.Write(bytes, 0, bytes.Length);
             for (int i = 0; i < 100 && Port.BytesToRead < bytes.Length; i++)
                 Thread.Sleep(10);
-            MonoSerialEvents.Program.RaiseDataReceived(Port);
+            var serial = new Thread(() => MonoSerialEvents.Program.RaiseDataReceived(Port));
+            serial.Start();
+            serial.Join();
             Pump(50);
         }
 

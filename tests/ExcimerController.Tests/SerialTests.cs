@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
 using Xunit;
@@ -88,7 +89,7 @@ namespace ExcimerController.Tests
         }
 
         [Fact]
-        public void TextFramesShowTheirValues_OneSplitAcrossTwoReads()
+        public void TextFramesShowTheirValues_OneSplitAcrossTwoReads_TwoInOneRead()
         {
             using (var laser = new Laser())
             {
@@ -98,9 +99,9 @@ namespace ExcimerController.Tests
                 Assert.Equal("25.0", laser.Text("ButtonSetV"));
                 Assert.Equal("25.0", laser.Field<Label>("LabelDispV").Text);
 
-                laser.Frame(0xAA, 0x55, 0x01, 0x8A, 0x01, 0x56, (byte)'9', (byte)':', (byte)'5', (byte)'8');
+                laser.Send(0xAA, 0x55, 0x01, 0x8A, 0x01, 0x56, (byte)'9', (byte)':', (byte)'5', (byte)'8', 0xCC, 0x33, 0xC3, 0x3C,
+                    0xAA, 0x55, 0x00, 0xF4, 0x02, 0x13, (byte)'1', (byte)'.', (byte)'2', (byte)'3', 0xCC, 0x33, 0xC3, 0x3C);
                 Assert.Equal("9:58", laser.Text("labelWarmTime"));
-                laser.Frame(0xAA, 0x55, 0x00, 0xF4, 0x02, 0x13, (byte)'1', (byte)'.', (byte)'2', (byte)'3');
                 Assert.Equal("1.23", laser.Field<Label>("LabelDispQiya").Text);
                 Assert.Equal("1.23", laser.Field<Label>("LableHuanqiingqiya").Text);
                 laser.Frame(0xAA, 0x55, 0x01, 0x54, 0x01, 0x39, (byte)'-', (byte)'5', (byte)'0', 0xFF);
@@ -142,19 +143,22 @@ namespace ExcimerController.Tests
         }
 
         [Fact]
-        public void IconFramesShowButtonStates()
+        public void IconFramesShowButtonStatesOnTheUiThread_TwoInOneRead()
         {
             using (var laser = new Laser())
             {
+                int uiThread = Thread.CurrentThread.ManagedThreadId, changedOn = 0;
+                laser.Field<Button>("ButtonQt1").BackColorChanged += delegate { changedOn = Thread.CurrentThread.ManagedThreadId; };
                 byte[] valve1 = { 0x02, 0x07, 0x00, 0xD9, 0x02, 0x37, 0x00, 0xFB, 0x02, 0x07, 0x00, 0xD9 };
                 laser.Frame(new byte[] { 0xAA, 0x71, 0x12 }.Concat(valve1).ToArray());
                 Assert.Equal(SystemColors.MenuHighlight, laser.Back("ButtonQt1"));
                 Assert.NotEqual(SystemColors.MenuHighlight, laser.Back("ButtonQt2"));
+                Assert.Equal(uiThread, changedOn);
 
-                laser.Frame(new byte[] { 0xAA, 0x71, 0x11 }.Concat(valve1).ToArray());
+                byte[] tail = { 0xCC, 0x33, 0xC3, 0x3C };
+                laser.Send(new byte[] { 0xAA, 0x71, 0x11 }.Concat(valve1).Concat(tail)
+                    .Concat(new byte[] { 0xAA, 0x71, 0x0D, 0x02, 0x5E, 0x00, 0xC0, 0x02, 0xF6, 0x00, 0xFB, 0x02, 0x5E, 0x00, 0xC0 }).Concat(tail).ToArray());
                 Assert.Equal(Color.Transparent, laser.Back("ButtonQt1"));
-
-                laser.Frame(0xAA, 0x71, 0x0D, 0x02, 0x5E, 0x00, 0xC0, 0x02, 0xF6, 0x00, 0xFB, 0x02, 0x5E, 0x00, 0xC0);
                 Assert.Equal(SystemColors.MenuHighlight, laser.Back("ButtonHV"));
                 laser.Frame(0xAA, 0x71, 0x14, 0x01, 0x27, 0x01, 0x18, 0x01, 0x38, 0x01, 0x2C, 0x01, 0x27, 0x01, 0x18);
                 Assert.Equal(SystemColors.MenuHighlight, laser.Back("ButtonAotu2"));
