@@ -1057,12 +1057,13 @@ namespace ExcimerController
                 sumXY += (double)x[i] * y[i];
                 sumXX += (double)x[i] * x[i];
             }
-            if (8 * sumXX - sumX * sumX == 0)
+            double denominator = 8 * sumXX - sumX * sumX;
+            if (denominator == 0)
             {
                 MessageBox.Show("8 组屏显能量值不能全部相同！");
                 return;
             }
-            double k = (8 * sumXY - sumX * sumY) / (8 * sumXX - sumX * sumX);
+            double k = (8 * sumXY - sumX * sumY) / denominator;
             double b = (sumY - k * sumX) / 8;
             AverageX = (int)Math.Round(sumX / 8);
             TempEnerX = AverageX;
