@@ -121,7 +121,9 @@ namespace ExcimerController.Tests
         }
 
         /// <summary>A whole frame: the bytes given, then the tail CC 33 C3 3C.</summary>
-        public void Frame(params byte[] bytes) => Send(bytes.Concat(new byte[] { 0xCC, 0x33, 0xC3, 0x3C }).ToArray());
+        public static byte[] Framed(params byte[] bytes) => bytes.Concat(new byte[] { 0xCC, 0x33, 0xC3, 0x3C }).ToArray();
+
+        public void Frame(params byte[] bytes) => Send(Framed(bytes));
 
         public static void Pump(int milliseconds) => Form1.Delay(milliseconds);
 

@@ -99,8 +99,8 @@ namespace ExcimerController.Tests
                 Assert.Equal("25.0", laser.Text("ButtonSetV"));
                 Assert.Equal("25.0", laser.Field<Label>("LabelDispV").Text);
 
-                laser.Send(0xAA, 0x55, 0x01, 0x8A, 0x01, 0x56, (byte)'9', (byte)':', (byte)'5', (byte)'8', 0xCC, 0x33, 0xC3, 0x3C,
-                    0xAA, 0x55, 0x00, 0xF4, 0x02, 0x13, (byte)'1', (byte)'.', (byte)'2', (byte)'3', 0xCC, 0x33, 0xC3, 0x3C);
+                laser.Send(Laser.Framed(0xAA, 0x55, 0x01, 0x8A, 0x01, 0x56, (byte)'9', (byte)':', (byte)'5', (byte)'8')
+                    .Concat(Laser.Framed(0xAA, 0x55, 0x00, 0xF4, 0x02, 0x13, (byte)'1', (byte)'.', (byte)'2', (byte)'3')).ToArray());
                 Assert.Equal("9:58", laser.Text("labelWarmTime"));
                 Assert.Equal("1.23", laser.Field<Label>("LabelDispQiya").Text);
                 Assert.Equal("1.23", laser.Field<Label>("LableHuanqiingqiya").Text);
@@ -155,9 +155,8 @@ namespace ExcimerController.Tests
                 Assert.NotEqual(SystemColors.MenuHighlight, laser.Back("ButtonQt2"));
                 Assert.Equal(uiThread, changedOn);
 
-                byte[] tail = { 0xCC, 0x33, 0xC3, 0x3C };
-                laser.Send(new byte[] { 0xAA, 0x71, 0x11 }.Concat(valve1).Concat(tail)
-                    .Concat(new byte[] { 0xAA, 0x71, 0x0D, 0x02, 0x5E, 0x00, 0xC0, 0x02, 0xF6, 0x00, 0xFB, 0x02, 0x5E, 0x00, 0xC0 }).Concat(tail).ToArray());
+                laser.Send(Laser.Framed(new byte[] { 0xAA, 0x71, 0x11 }.Concat(valve1).ToArray())
+                    .Concat(Laser.Framed(0xAA, 0x71, 0x0D, 0x02, 0x5E, 0x00, 0xC0, 0x02, 0xF6, 0x00, 0xFB, 0x02, 0x5E, 0x00, 0xC0)).ToArray());
                 Assert.Equal(Color.Transparent, laser.Back("ButtonQt1"));
                 Assert.Equal(SystemColors.MenuHighlight, laser.Back("ButtonHV"));
                 laser.Frame(0xAA, 0x71, 0x14, 0x01, 0x27, 0x01, 0x18, 0x01, 0x38, 0x01, 0x2C, 0x01, 0x27, 0x01, 0x18);
