@@ -298,15 +298,15 @@ namespace ExcimerController
             SendButtonID(0x88);
         }
 
-        private void ButtonE1_Click(object sender, EventArgs e)
+        private void ButtonE7_Click(object sender, EventArgs e)
         {
             SendButtonID(0x95);
         }
-        private void ButtonE2_Click(object sender, EventArgs e)
+        private void ButtonE8_Click(object sender, EventArgs e)
         {
             SendButtonID(0x96);
         }
-        private void ButtonE3_Click(object sender, EventArgs e)
+        private void ButtonE9_Click(object sender, EventArgs e)
         {
             SendButtonID(0x97);
         }
@@ -322,15 +322,15 @@ namespace ExcimerController
         {
             SendButtonID(0x94);
         }
-        private void ButtonE7_Click(object sender, EventArgs e)
+        private void ButtonE1_Click(object sender, EventArgs e)
         {
             SendButtonID(0x89);
         }
-        private void ButtonE8_Click(object sender, EventArgs e)
+        private void ButtonE2_Click(object sender, EventArgs e)
         {
             SendButtonID(0x90);
         }
-        private void ButtonE9_Click(object sender, EventArgs e)
+        private void ButtonE3_Click(object sender, EventArgs e)
         {
             SendButtonID(0x91);
         }
@@ -345,7 +345,7 @@ namespace ExcimerController
          
         }
 
-        private void panel2_Paint(object sender, PaintEventArgs e)
+        private void Mima00_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -370,12 +370,12 @@ namespace ExcimerController
             SendButtonID(0x99 );
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void ButtonT2m_Click(object sender, EventArgs e)
         {
             SendButtonID(0x17);
         }
 
-        private void M1_Click(object sender, EventArgs e)
+        private void ButtonM1_Click(object sender, EventArgs e)
         {
             SendButtonID(0x71);
         }
@@ -471,7 +471,7 @@ namespace ExcimerController
             SendButtonID(3);
         }
 
-        private void ButtonN2_Click(object sender, EventArgs e)
+        private void ButtonSetN2_Click(object sender, EventArgs e)
         {
             PanelMainV.Visible = false;
             PanelNSet.Visible = true;
@@ -523,7 +523,7 @@ namespace ExcimerController
             SendButtonID(99);
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void LabelDispEng2_Click(object sender, EventArgs e)
         {
 
         }
@@ -538,7 +538,7 @@ namespace ExcimerController
 
         }
 
-        private void panel2_Paint_1(object sender, PaintEventArgs e)
+        private void PanelQilu00_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -619,7 +619,7 @@ namespace ExcimerController
 
         }
 
-        private void panel2_Paint_2(object sender, PaintEventArgs e)
+        private void PanelHuanqiON_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -631,7 +631,7 @@ namespace ExcimerController
            
         }
         // 滤镜更换 确认            f2 滤镜用量完
-        private void button1_Click(object sender, EventArgs e)
+        private void ButtonAotu1_Click(object sender, EventArgs e)
         {
             SendButtonID(130);
         }
@@ -672,17 +672,17 @@ namespace ExcimerController
             Panelwarningf2filterclose.Visible = true;
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void ButtonAotu2_Click(object sender, EventArgs e)
         {
             SendButtonID(131);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void ButtonAotu3_Click(object sender, EventArgs e)
         {
             SendButtonID(132);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void ButtonAotu4_Click(object sender, EventArgs e)
         {
             SendButtonID(133);
         }
@@ -911,7 +911,7 @@ namespace ExcimerController
             SendButtonID(0xA1);
         }
 
-        private void button6_Click(object sender, EventArgs e)
+        private void ButtonEANJ6_Click(object sender, EventArgs e)
         {
             SendButtonID(0xA2);
         }
@@ -1031,7 +1031,7 @@ namespace ExcimerController
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void ButtonAutojz_Click(object sender, EventArgs e)
         {
             //自动能量校准：8 组 屏显能量值 X 与 出光口能量值 Y
             if (!int.TryParse(TextBoxX1.Text, out X1) || !int.TryParse(TextBoxY1.Text, out Y1) ||

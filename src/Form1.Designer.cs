@@ -446,7 +446,7 @@ namespace ExcimerController
             this.ButtonAutojz.TabIndex = 24;
             this.ButtonAutojz.Text = "确定";
             this.ButtonAutojz.UseVisualStyleBackColor = false;
-            this.ButtonAutojz.Click += new System.EventHandler(this.button1_Click_1);
+            this.ButtonAutojz.Click += new System.EventHandler(this.ButtonAutojz_Click);
             // 
             // TextBoxY8
             // 
@@ -1698,7 +1698,7 @@ namespace ExcimerController
             this.ButtonE3.TabIndex = 19;
             this.ButtonE3.Text = "3";
             this.ButtonE3.UseVisualStyleBackColor = false;
-            this.ButtonE3.Click += new System.EventHandler(this.ButtonE9_Click);
+            this.ButtonE3.Click += new System.EventHandler(this.ButtonE3_Click);
             // 
             // ButtonE2
             // 
@@ -1710,7 +1710,7 @@ namespace ExcimerController
             this.ButtonE2.TabIndex = 18;
             this.ButtonE2.Text = "2";
             this.ButtonE2.UseVisualStyleBackColor = false;
-            this.ButtonE2.Click += new System.EventHandler(this.ButtonE8_Click);
+            this.ButtonE2.Click += new System.EventHandler(this.ButtonE2_Click);
             // 
             // ButtonE1
             // 
@@ -1722,7 +1722,7 @@ namespace ExcimerController
             this.ButtonE1.TabIndex = 17;
             this.ButtonE1.Text = "1";
             this.ButtonE1.UseVisualStyleBackColor = false;
-            this.ButtonE1.Click += new System.EventHandler(this.ButtonE7_Click);
+            this.ButtonE1.Click += new System.EventHandler(this.ButtonE1_Click);
             // 
             // ButtonE6
             // 
@@ -1770,7 +1770,7 @@ namespace ExcimerController
             this.ButtonE9.TabIndex = 13;
             this.ButtonE9.Text = "9";
             this.ButtonE9.UseVisualStyleBackColor = false;
-            this.ButtonE9.Click += new System.EventHandler(this.ButtonE3_Click);
+            this.ButtonE9.Click += new System.EventHandler(this.ButtonE9_Click);
             // 
             // ButtonE8
             // 
@@ -1782,7 +1782,7 @@ namespace ExcimerController
             this.ButtonE8.TabIndex = 12;
             this.ButtonE8.Text = "8";
             this.ButtonE8.UseVisualStyleBackColor = false;
-            this.ButtonE8.Click += new System.EventHandler(this.ButtonE2_Click);
+            this.ButtonE8.Click += new System.EventHandler(this.ButtonE8_Click);
             // 
             // ButtonE7
             // 
@@ -1794,7 +1794,7 @@ namespace ExcimerController
             this.ButtonE7.TabIndex = 11;
             this.ButtonE7.Text = "7";
             this.ButtonE7.UseVisualStyleBackColor = false;
-            this.ButtonE7.Click += new System.EventHandler(this.ButtonE1_Click);
+            this.ButtonE7.Click += new System.EventHandler(this.ButtonE7_Click);
             // 
             // LabelDispE
             // 
@@ -1830,7 +1830,7 @@ namespace ExcimerController
             this.Mima00.Size = new System.Drawing.Size(800, 600);
             this.Mima00.TabIndex = 20;
             this.Mima00.Visible = false;
-            this.Mima00.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
+            this.Mima00.Paint += new System.Windows.Forms.PaintEventHandler(this.Mima00_Paint);
             // 
             // LabelMima
             // 
@@ -1972,7 +1972,7 @@ namespace ExcimerController
             this.ButtonM1.TabIndex = 2;
             this.ButtonM1.Text = "1";
             this.ButtonM1.UseVisualStyleBackColor = true;
-            this.ButtonM1.Click += new System.EventHandler(this.M1_Click);
+            this.ButtonM1.Click += new System.EventHandler(this.ButtonM1_Click);
             // 
             // ButtonMimaSure
             // 
@@ -1996,7 +1996,7 @@ namespace ExcimerController
             this.ButtonT2m.TabIndex = 0;
             this.ButtonT2m.Text = "返回";
             this.ButtonT2m.UseVisualStyleBackColor = false;
-            this.ButtonT2m.Click += new System.EventHandler(this.button2_Click);
+            this.ButtonT2m.Click += new System.EventHandler(this.ButtonT2m_Click);
             // 
             // PanelTestmode00
             // 
@@ -2063,7 +2063,7 @@ namespace ExcimerController
             this.LabelDispEng2.Name = "LabelDispEng2";
             this.LabelDispEng2.Size = new System.Drawing.Size(106, 31);
             this.LabelDispEng2.TabIndex = 15;
-            this.LabelDispEng2.Click += new System.EventHandler(this.label1_Click);
+            this.LabelDispEng2.Click += new System.EventHandler(this.LabelDispEng2_Click);
             // 
             // ButttonT2m
             // 
@@ -2139,7 +2139,7 @@ namespace ExcimerController
             this.ButtonSetN2.Size = new System.Drawing.Size(96, 35);
             this.ButtonSetN2.TabIndex = 7;
             this.ButtonSetN2.UseVisualStyleBackColor = false;
-            this.ButtonSetN2.Click += new System.EventHandler(this.ButtonN2_Click);
+            this.ButtonSetN2.Click += new System.EventHandler(this.ButtonSetN2_Click);
             // 
             // ButtonSetV2
             // 
@@ -2244,7 +2244,7 @@ namespace ExcimerController
             this.PanelQilu00.Size = new System.Drawing.Size(800, 600);
             this.PanelQilu00.TabIndex = 25;
             this.PanelQilu00.Visible = false;
-            this.PanelQilu00.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint_1);
+            this.PanelQilu00.Paint += new System.Windows.Forms.PaintEventHandler(this.PanelQilu00_Paint);
             // 
             // buttonF2filterreset
             // 
@@ -2458,7 +2458,7 @@ namespace ExcimerController
             this.PanelHuanqiON.Size = new System.Drawing.Size(800, 600);
             this.PanelHuanqiON.TabIndex = 26;
             this.PanelHuanqiON.Visible = false;
-            this.PanelHuanqiON.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint_2);
+            this.PanelHuanqiON.Paint += new System.Windows.Forms.PaintEventHandler(this.PanelHuanqiON_Paint);
             // 
             // ButtonAotu4
             // 
@@ -2469,7 +2469,7 @@ namespace ExcimerController
             this.ButtonAotu4.TabIndex = 9;
             this.ButtonAotu4.Text = "SEPARATION/ArF";
             this.ButtonAotu4.UseVisualStyleBackColor = true;
-            this.ButtonAotu4.Click += new System.EventHandler(this.button4_Click);
+            this.ButtonAotu4.Click += new System.EventHandler(this.ButtonAotu4_Click);
             // 
             // ButtonAotu3
             // 
@@ -2480,7 +2480,7 @@ namespace ExcimerController
             this.ButtonAotu3.TabIndex = 8;
             this.ButtonAotu3.Text = "PREMIX/ArF";
             this.ButtonAotu3.UseVisualStyleBackColor = true;
-            this.ButtonAotu3.Click += new System.EventHandler(this.button3_Click);
+            this.ButtonAotu3.Click += new System.EventHandler(this.ButtonAotu3_Click);
             // 
             // ButtonAotu2
             // 
@@ -2491,7 +2491,7 @@ namespace ExcimerController
             this.ButtonAotu2.TabIndex = 7;
             this.ButtonAotu2.Text = "SEPARATION/KrF";
             this.ButtonAotu2.UseVisualStyleBackColor = true;
-            this.ButtonAotu2.Click += new System.EventHandler(this.button2_Click_1);
+            this.ButtonAotu2.Click += new System.EventHandler(this.ButtonAotu2_Click);
             // 
             // ButtonAotu1
             // 
@@ -2502,7 +2502,7 @@ namespace ExcimerController
             this.ButtonAotu1.TabIndex = 6;
             this.ButtonAotu1.Text = "PREMIX/KrF";
             this.ButtonAotu1.UseVisualStyleBackColor = true;
-            this.ButtonAotu1.Click += new System.EventHandler(this.button1_Click);
+            this.ButtonAotu1.Click += new System.EventHandler(this.ButtonAotu1_Click);
             // 
             // ButtonHuanqiCan
             // 
@@ -2755,7 +2755,7 @@ namespace ExcimerController
             this.ButtonEANJ6.TabIndex = 6;
             this.ButtonEANJ6.Text = "6";
             this.ButtonEANJ6.UseVisualStyleBackColor = false;
-            this.ButtonEANJ6.Click += new System.EventHandler(this.button6_Click);
+            this.ButtonEANJ6.Click += new System.EventHandler(this.ButtonEANJ6_Click);
             // 
             // ButtonEANJ5
             // 
