@@ -809,7 +809,7 @@ namespace ExcimerController
             
         }
 
-        private void Button_FGB200_Click(object sender, EventArgs e)
+        private void Button_FBG200_Click(object sender, EventArgs e)
         {
             ButtonV1.Text = "12";
             ButtonV2.Text = "13";

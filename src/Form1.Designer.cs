@@ -59,7 +59,7 @@ namespace ExcimerController
             this.ButtonEmodedisp = new System.Windows.Forms.Button();
             this.Panel_ExcimerTpye = new System.Windows.Forms.Panel();
             this.Button_FBG200L = new System.Windows.Forms.Button();
-            this.Button_FGB200 = new System.Windows.Forms.Button();
+            this.Button_FBG200 = new System.Windows.Forms.Button();
             this.Button_PLD20 = new System.Windows.Forms.Button();
             this.Button_ExcimerTpye = new System.Windows.Forms.Button();
             this.ButtonWaichufa = new System.Windows.Forms.Button();
@@ -783,7 +783,7 @@ namespace ExcimerController
             // Panel_ExcimerTpye
             // 
             this.Panel_ExcimerTpye.Controls.Add(this.Button_FBG200L);
-            this.Panel_ExcimerTpye.Controls.Add(this.Button_FGB200);
+            this.Panel_ExcimerTpye.Controls.Add(this.Button_FBG200);
             this.Panel_ExcimerTpye.Controls.Add(this.Button_PLD20);
             this.Panel_ExcimerTpye.Location = new System.Drawing.Point(315, 78);
             this.Panel_ExcimerTpye.Name = "Panel_ExcimerTpye";
@@ -803,17 +803,17 @@ namespace ExcimerController
             this.Button_FBG200L.UseVisualStyleBackColor = false;
             this.Button_FBG200L.Click += new System.EventHandler(this.Button_FBG200L_Click);
             // 
-            // Button_FGB200
+            // Button_FBG200
             // 
-            this.Button_FGB200.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.Button_FGB200.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Button_FGB200.Location = new System.Drawing.Point(0, 36);
-            this.Button_FGB200.Name = "Button_FGB200";
-            this.Button_FGB200.Size = new System.Drawing.Size(295, 36);
-            this.Button_FGB200.TabIndex = 1;
-            this.Button_FGB200.Text = "FBG200";
-            this.Button_FGB200.UseVisualStyleBackColor = false;
-            this.Button_FGB200.Click += new System.EventHandler(this.Button_FGB200_Click);
+            this.Button_FBG200.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.Button_FBG200.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Button_FBG200.Location = new System.Drawing.Point(0, 36);
+            this.Button_FBG200.Name = "Button_FBG200";
+            this.Button_FBG200.Size = new System.Drawing.Size(295, 36);
+            this.Button_FBG200.TabIndex = 1;
+            this.Button_FBG200.Text = "FBG200";
+            this.Button_FBG200.UseVisualStyleBackColor = false;
+            this.Button_FBG200.Click += new System.EventHandler(this.Button_FBG200_Click);
             // 
             // Button_PLD20
             // 

@@ -165,7 +165,7 @@ namespace ExcimerController
         private System.Windows.Forms.Button ButtonT2m4;
         private System.Windows.Forms.Panel Panel_ExcimerTpye;
         private System.Windows.Forms.Button Button_FBG200L;
-        private System.Windows.Forms.Button Button_FGB200;
+        private System.Windows.Forms.Button Button_FBG200;
         private System.Windows.Forms.Button Button_PLD20;
         private System.Windows.Forms.Button Button_ExcimerTpye;
         private System.Windows.Forms.Panel PanelEner_jiaozhun;
