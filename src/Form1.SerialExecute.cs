@@ -17,8 +17,7 @@ namespace ExcimerController
         private void Serial_Execute()
         {
 
-            String SDataTemp = "";
-            SDataTemp = Encoding.ASCII.GetString(Serial_Cmd);
+            String SDataTemp = Encoding.ASCII.GetString(Serial_Cmd);
 
             //主界面更新
             if (Serial_Cmd[0] == 0xAA && Serial_Cmd[1] == 0x55)

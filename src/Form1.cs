@@ -459,10 +459,9 @@ namespace ExcimerController
             m_SerialPort.Read(Serial_Cmd_temp, 0, Serial_Cmd_temp.Length);
             for (int i = 0; i < Serial_Cmd_temp.Length; i++)
             {
-                byte temp = Serial_Cmd_temp[i];
                 Serial_Cmd[Serial_Index] = Serial_Cmd_temp[i];
                 Serial_Index += 1;
-                if (temp == 0x3C)
+                if (Serial_Cmd_temp[i] == 0x3C)
                 {
                     Serial_Execute();
                     Serial_Index = 0;
