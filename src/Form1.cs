@@ -340,8 +340,8 @@ namespace ExcimerController
                     {
                         MessageBox.Show(m_SerialPort.PortName + " is open correctly." );
                     }
-                    byte[] TempData1 = { 0xAA, 0xAA, 0x55, 0x55, 0xCC, 0x33, 0xC3, 0x3C };
-                    m_SerialPort.Write(TempData1, 0, TempData1.Length);
+                    byte[] Handshake = { 0xAA, 0xAA, 0x55, 0x55, 0xCC, 0x33, 0xC3, 0x3C };
+                    m_SerialPort.Write(Handshake, 0, Handshake.Length);
                     m_SerialPort.ReadExisting();
                     PanelWarming.Enabled = true;
                    
