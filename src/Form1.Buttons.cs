@@ -1065,21 +1065,20 @@ namespace ExcimerController
             }
             double k = (8 * sumXY - sumX * sumY) / denominator;
             double b = (sumY - k * sumX) / 8;
-            AverageX = (int)Math.Round(sumX / 8);
-            TempEnerX = AverageX;
+            TempEnerX = (int)Math.Round(sumX / 8);
             TempEnerY = (int)Math.Round(sumY / 8 - b);
             TempEnerB = (int)Math.Round(b);
             //按手动输入的顺序发送 X、Y、B：选择键，负号，三位数字，确定
             ushort[] keys = { 0x98, 0x99, 0x9A };
-            int[] vaules = { TempEnerX, TempEnerY, TempEnerB };
+            int[] values = { TempEnerX, TempEnerY, TempEnerB };
             for (int i = 0; i < 3; i++)
             {
                 SendButtonID(keys[i]);
-                if (vaules[i] < 0)
+                if (values[i] < 0)
                 {
                     SendButtonID(0xA6);
                 }
-                ToPart(vaules[i]);
+                ToPart(values[i]);
                 SendButtonID(0xA7);
             }
             ButtonEnersure_Click(sender, e);
