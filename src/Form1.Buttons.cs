@@ -854,8 +854,8 @@ namespace ExcimerController
             LableLtoH4.Text = "21.6KV:";
             LableLtoH5.Text = "22  KV:";
             LableLtoH6.Text = "22.6KV:";
-            LableLtoH7.Text = "24  KV:";
-            LableLtoH8.Text = "24.6KV:";
+            LableLtoH7.Text = "23  KV:";
+            LableLtoH8.Text = "23.6KV:";
 
             Button_ExcimerTpye.Text = "FBG200L型准分子激光器";
             Panel_ExcimerTpye.Visible = false;

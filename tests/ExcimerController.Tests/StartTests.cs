@@ -45,7 +45,8 @@ namespace ExcimerController.Tests
                 Assert.False(laser.Shown("Panel_ExcimerTpye"));
                 Assert.Equal("19", laser.Text("ButtonV1"));
                 Assert.Equal("-", laser.Text("ButtonV8"));
-                Assert.Equal("24.6KV:", laser.Field<Label>("LableLtoH8").Text);
+                Assert.Equal("23  KV:", laser.Field<Label>("LableLtoH7").Text);
+                Assert.Equal("23.6KV:", laser.Field<Label>("LableLtoH8").Text);
                 Assert.Equal("FBG200L型准分子激光器", laser.Text("Button_ExcimerTpye"));
                 Assert.Equal("FBG200L型准分子激光器", new IniFiles(path).IniReadValue("选择型号", "具体型号"));
 
