@@ -361,6 +361,7 @@ namespace ExcimerController
             {
                 
                 m_SerialPort.Close();//串口关闭
+                m_SerialPort.DataReceived -= new SerialDataReceivedEventHandler(SerialPort_DataReceived);//重开时再挂上
                 comboBoxSerialPort.Enabled = true;
                 buttonOpen.Text = "Open";
             }
@@ -423,8 +424,8 @@ namespace ExcimerController
                     LableLtoH4.Text = "21.6KV:";
                     LableLtoH5.Text = "22  KV:";
                     LableLtoH6.Text = "22.6KV:";
-                    LableLtoH7.Text = "24  KV:";
-                    LableLtoH8.Text = "24.6KV:";
+                    LableLtoH7.Text = "23  KV:";
+                    LableLtoH8.Text = "23.6KV:";
                     Button_ExcimerTpye.Text = "FBG200L型准分子激光器";
                 }
             }

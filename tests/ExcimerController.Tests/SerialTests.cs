@@ -13,7 +13,7 @@ namespace ExcimerController.Tests
         static readonly byte[] Handshake = { 0xAA, 0xAA, 0x55, 0x55, 0xCC, 0x33, 0xC3, 0x3C };
 
         [Fact]
-        public void OpenSendsTheHandshakeAndRestoresTheSavedModel_ClickAgainCloses()
+        public void OpenSendsTheHandshakeAndRestoresTheSavedModel_ClickAgainCloses_AThirdClickReopens()
         {
             using (var laser = new Laser(open: false))
             {
@@ -40,6 +40,16 @@ namespace ExcimerController.Tests
                 Assert.Equal("Open", laser.Text("buttonOpen"));
                 Assert.Single(laser.Messages);
                 Assert.Equal("22", laser.Text("ButtonV1"));
+
+                new IniFiles(path).IniWriteValue("选择型号", "具体型号", "FBG200L型准分子激光器");
+                laser.Click("buttonOpen");
+                Assert.Equal(Handshake, laser.Received());
+                Assert.Equal("23  KV:", laser.Field<Label>("LableLtoH7").Text);
+                Assert.Equal("23.6KV:", laser.Field<Label>("LableLtoH8").Text);
+                byte[] warmTime = Laser.Framed(0xAA, 0x55, 0x01, 0x8A, 0x01, 0x56, (byte)'9', (byte)':', (byte)'5', (byte)'8');
+                laser.Send(warmTime);
+                Assert.Equal("9:58", laser.Text("labelWarmTime"));
+                Assert.Equal(warmTime, laser.Field<byte[]>("Serial_Cmd_temp")); // 只读了一次：重开未再挂一遍处理函数
                 File.Delete(path);
             }
         }
